@@ -9,6 +9,7 @@ namespace WpfApplication1
     public partial class MainWindow : System.Windows.Window {
         public MainWindow() {
             this.InitializeComponent();
+            this.DataContext = new ViewModel();
         }
     }
 
