@@ -6,7 +6,7 @@ namespace WpfApplication1
     using Telerik.Windows.Controls;
     
     
-    public partial class MainWindow : System.Windows.Window {
+    public partial class MainWindow : Window {
         public MainWindow() {
             this.InitializeComponent();
             this.DataContext = new ViewModel();

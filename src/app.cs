@@ -2,6 +2,6 @@ namespace WpfApplication1
 {
     using System.Windows;
 
-    public partial class App : System.Windows.Application {
+    public partial class App : Application {
     }
 }
